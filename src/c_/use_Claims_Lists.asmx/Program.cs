@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IdentityModel.Tokens;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -17,7 +18,7 @@ namespace VELSAVAN.SharePointListWebServices.Console
     {
         private static void Main(string[] args)
         {
-            const string siteUrl  = "https://tenant.example/";               // for use of Claims Authentication with Federation
+            string siteUrl = ConfigurationManager.AppSettings["siteUrl"];  // for use of Claims Authentication with Federation
             const string username = "user@tenant.example";
             const string password = "<password>";
 
