@@ -2,7 +2,6 @@ namespace MSDN.Samples.ClaimsAuth
 {
     using System;
     using System.IO;
-    using System.Linq;
     using System.Net;
     using System.Security;
     using System.Security.Principal;
@@ -137,7 +136,9 @@ namespace MSDN.Samples.ClaimsAuth
                 {
                     throw new FaultException(MessageFault.CreateFault(response, int.MaxValue), response.Headers.Action);
                 }
-                return XElement.Load(response.GetReaderAtBodyContents()).Descendants(wsse + "BinarySecurityToken").First().Value;
+                XmlDictionaryReader reader = response.GetReaderAtBodyContents();
+                reader.ReadToFollowing("BinarySecurityToken", Wsse);
+                return reader.ReadElementContentAsString();
             }
         }
     }
