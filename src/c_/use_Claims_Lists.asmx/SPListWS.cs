@@ -119,8 +119,8 @@ namespace VELSAVAN.SharePointListWebServices.Console.SPListWS
             AddListFromFeatureResponse retVal = ((ListsSoap)(this)).AddListFromFeature(inValue);
             return retVal.Body.AddListFromFeatureResult;
         }
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         UpdateListResponse ListsSoap.UpdateList(UpdateListRequest request)
         {
             return base.Channel.UpdateList(request);
