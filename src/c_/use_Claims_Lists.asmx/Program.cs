@@ -44,9 +44,9 @@ namespace VELSAVAN.SharePointListWebServices.Console
 
                     xresult = client.GetListCollection();
 
-                    foreach (XElement loop in xresult.Descendants())
+                    foreach (XElement element in xresult.Descendants())
                     {
-                        foreach (XAttribute att in loop.Attributes())
+                        foreach (XAttribute att in element.Attributes())
                         {
                             if (att.Name.LocalName.ToLower() == "title")
                             {
